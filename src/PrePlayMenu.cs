@@ -154,7 +154,7 @@ namespace PlayMenu
 		{
 			// The menu is hidden rather than closed, because closing the main form would end the
 			// application.
-			System.Windows.Forms.Form f = System.Windows.Forms.Form.ActiveForm;
+			System.Windows.Forms.Form f = this;
 			f.Hide();
 			System.Windows.Forms.Form SpFrame = new spFrame();
 			SpFrame.Show();

@@ -114,14 +114,13 @@ namespace PlayMenu
 		{
 		}
 		/// <summary>
-		/// This shows a new PrePlayMenu rather than the hidden one. That hidden form stays alive
-		/// and keeps the message loop running. Closing this form first is fine because it is not
-		/// the main form.
+		/// This shows the hidden PrePlayMenu again, the main form whose message loop is still
+		/// running. Closing this form first is fine because it is not the main form.
 		/// </summary>
 		private void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.Close();
-			System.Windows.Forms.Form MenuFrame = new PlayMenu.PrePlayMenu();
+			System.Windows.Forms.Form MenuFrame = System.Windows.Forms.Application.OpenForms["PrePlayMenu"];
 			MenuFrame.Show();
 		}
 	}

@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,6 +15,15 @@ namespace PlayMenu.Tests
 				Application.OpenForms[i].Close();
 		}
 
+		// Raises the link's LinkClicked as a click does, so that the designer's wiring runs.
+		static void Click(Form form, string link)
+		{
+			LinkLabel label = (LinkLabel)form.Controls[link];
+			typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
+			Application.DoEvents();
+		}
+
 		[Fact]
 		public void MainMenuOpensWithItsBackground()
 		{
@@ -21,6 +32,23 @@ namespace PlayMenu.Tests
 			Application.DoEvents();
 			Assert.True(menu.Visible);
 			Assert.NotNull(menu.BackgroundImage);
+		}
+
+		[Fact]
+		public void SinglePlayerOpensItsScreenAndItsExitBringsBackTheSameMenu()
+		{
+			Form menu = new PrePlayMenu();
+			menu.Show();
+			Click(menu, "link_SinglePlayer");
+			Form single = Application.OpenForms["spFrame"];
+			Assert.False(menu.Visible);
+			Assert.True(single.Visible);
+			Assert.NotNull(single.BackgroundImage);
+
+			Click(single, "link_spExit");
+			Assert.True(single.IsDisposed);
+			Assert.True(menu.Visible);
+			Assert.Same(menu, Assert.Single(Application.OpenForms.Cast<Form>()));
 		}
 	}
 }
