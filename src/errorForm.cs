@@ -62,7 +62,7 @@ namespace PlayMenu
 		private void button1_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
-			System.Windows.Forms.Form f = System.Windows.Forms.Form.ActiveForm;
+			System.Windows.Forms.Form f = System.Windows.Forms.Application.OpenForms["PrePlayMenu"];
 			f.Close();
 		}
 	}

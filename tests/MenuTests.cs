@@ -1,5 +1,8 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,12 +10,23 @@ using Xunit;
 
 namespace PlayMenu.Tests
 {
-	public class MenuTests : System.IDisposable
+	public class MenuTests : IDisposable
 	{
+		static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
+		readonly string path = Environment.GetEnvironmentVariable("PATH");
+		readonly string log = Path.GetTempFileName();
+
 		public void Dispose()
 		{
 			for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
 				Application.OpenForms[i].Close();
+			Environment.SetEnvironmentVariable("PATH", path);
+			File.Delete(log);
+		}
+
+		static Form[] OpenForms()
+		{
+			return Application.OpenForms.Cast<Form>().ToArray();
 		}
 
 		// Raises the link's LinkClicked as a click does, so that the designer's wiring runs.
@@ -22,6 +36,25 @@ namespace PlayMenu.Tests
 			typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
 				.Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
 			Application.DoEvents();
+		}
+
+		// Shows a menu as Main does and clicks its link, with stubs/ first on PATH or not on it.
+		Form ClickOnMenu(string link, bool withStubs)
+		{
+			Environment.SetEnvironmentVariable("PATH", withStubs ? Stubs + ":" + path : path);
+			Environment.SetEnvironmentVariable("STUBS_LOG", log);
+			Form menu = new PrePlayMenu();
+			menu.Show();
+			Click(menu, link);
+			return menu;
+		}
+
+		// The stand-in runs on its own: waits for its line, ten seconds at most.
+		string StandInLine()
+		{
+			for (int i = 0; i < 100 && new FileInfo(log).Length == 0; i++)
+				Thread.Sleep(100);
+			return File.ReadAllText(log).Trim();
 		}
 
 		[Fact]
@@ -37,9 +70,7 @@ namespace PlayMenu.Tests
 		[Fact]
 		public void SinglePlayerOpensItsScreenAndItsExitBringsBackTheSameMenu()
 		{
-			Form menu = new PrePlayMenu();
-			menu.Show();
-			Click(menu, "link_SinglePlayer");
+			Form menu = ClickOnMenu("link_SinglePlayer", false);
 			Form single = Application.OpenForms["spFrame"];
 			Assert.False(menu.Visible);
 			Assert.True(single.Visible);
@@ -48,7 +79,45 @@ namespace PlayMenu.Tests
 			Click(single, "link_spExit");
 			Assert.True(single.IsDisposed);
 			Assert.True(menu.Visible);
-			Assert.Same(menu, Assert.Single(Application.OpenForms.Cast<Form>()));
+			Assert.Same(menu, Assert.Single(OpenForms()));
+		}
+
+		[Theory]
+		[InlineData("link_Coop", "Space_Hulk_Coop")]
+		[InlineData("link_Uninstall", "Uninstall_SpaceHulk")]
+		public void LaunchLinkStartsItsProgramAndClosesTheMenu(string link, string program)
+		{
+			ClickOnMenu(link, true);
+			Assert.Equal(program, StandInLine());
+			Assert.Empty(OpenForms());
+		}
+
+		[Fact]
+		public void WebsiteOpensTheAddressAndLeavesTheMenuOpen()
+		{
+			Form menu = ClickOnMenu("link_Website", true);
+			Assert.Equal("www.game-site.example", StandInLine());
+			Assert.True(menu.Visible);
+		}
+
+		[Fact]
+		public void ProgramThatCannotStartShowsTheErrorDialogWhoseCloseClosesTheMenuToo()
+		{
+			Form menu = ClickOnMenu("link_Coop", false);
+			Form error = Application.OpenForms["errorForm"];
+			Assert.True(error.Visible);
+			Assert.True(menu.Visible);
+
+			((Button)error.Controls["button1"]).PerformClick();
+			Application.DoEvents();
+			Assert.Empty(OpenForms());
+		}
+
+		[Fact]
+		public void ExitLeavesNoOpenForm()
+		{
+			ClickOnMenu("link_Exit", false);
+			Assert.Empty(OpenForms());
 		}
 	}
 }
