@@ -41,7 +41,7 @@ namespace PlayMenu
 			this.link_spExit.TabStop = true;
 			this.link_spExit.Text = "E&xit";
 			this.link_spExit.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.link_spExit.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+			this.link_spExit.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.link_spExit_LinkClicked);
 			// 
 			// link_spPlay
 			// 
@@ -117,7 +117,7 @@ namespace PlayMenu
 		/// This shows the hidden PrePlayMenu again, the main form whose message loop is still
 		/// running. Closing this form first is fine because it is not the main form.
 		/// </summary>
-		private void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		private void link_spExit_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.Close();
 			System.Windows.Forms.Form MenuFrame = System.Windows.Forms.Application.OpenForms["PrePlayMenu"];
