@@ -154,10 +154,8 @@ namespace PlayMenu
 		{
 			// The menu is hidden rather than closed, because closing the main form would end the
 			// application.
-			System.Windows.Forms.Form f = this;
-			f.Hide();
-			System.Windows.Forms.Form SpFrame = new spFrame();
-			SpFrame.Show();
+			this.Hide();
+			new spFrame().Show();
 		}
 
 		private void link_Coop_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -171,8 +169,7 @@ namespace PlayMenu
 			}
 			catch
 			{
-				System.Windows.Forms.Form err = new errorForm();
-				err.Show();
+				new errorForm().Show();
 			}
 		}
 		private void link_Website_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -190,8 +187,7 @@ namespace PlayMenu
 			}
 			catch
 			{
-				System.Windows.Forms.Form err = new errorForm();
-				err.Show();
+				new errorForm().Show();
 			}
 		}
 		private void link_Exit_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)

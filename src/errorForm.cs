@@ -62,8 +62,7 @@ namespace PlayMenu
 		private void button1_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
-			System.Windows.Forms.Form f = System.Windows.Forms.Application.OpenForms["PrePlayMenu"];
-			f.Close();
+			System.Windows.Forms.Application.OpenForms["PrePlayMenu"].Close();
 		}
 	}
 }

@@ -120,8 +120,7 @@ namespace PlayMenu
 		private void link_spExit_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			this.Close();
-			System.Windows.Forms.Form MenuFrame = System.Windows.Forms.Application.OpenForms["PrePlayMenu"];
-			MenuFrame.Show();
+			System.Windows.Forms.Application.OpenForms["PrePlayMenu"].Show();
 		}
 	}
 }
